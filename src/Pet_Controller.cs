@@ -214,8 +214,8 @@ public class Pet_Controller : MonoBehaviour
                     pet_Butllet[2].tag = "Pet " + score_Dame + "_Attack";
                     pet_Butllet[3].tag = "Pet " + score_Dame + "_Attack";
 
-                    pet_Butllet[4].tag = "Pet " + score_Dame + "_Skill_1";
-                    pet_Butllet[5].tag = "Pet " + score_Dame + "_Skill_2";
+                    pet_Butllet[4].tag = "Pet " + score_Dame + "_Skill_2";
+                    pet_Butllet[5].tag = "Pet " + score_Dame + "_Skill_1";
                 }
                 break;
             case 2:
