@@ -45,7 +45,7 @@ public static class Scenes
 
     private static GameObject Camera(GameObject player = null)
     {
-        GameObject camera = Obj("Main Camera", tag: "MainCamera");
+        GameObject camera = Obj("Main_Camera", tag: "MainCamera");
         Add<Camera>(camera);
         var music = Add<Camera_Music>(camera);
         music.nomar = new AudioMixerSnapshot("Normal");
@@ -103,7 +103,7 @@ public static class Scenes
         Camera();
         GameObject shopObject = Obj("Shop");
         Add<AudioSource>(shopObject);
-        GameObject panel = Obj("Menu_Panel", active: false);
+        GameObject panel = Obj("Menu_Panel", shopObject, active: false);
         var shop = Add<Upgrades_Shop>(shopObject);
         shop.Menu_Panel_Object = panel;
         shop.shop_Store_Object = Obj("Shop_Store", panel, active: false);
@@ -127,8 +127,8 @@ public static class Scenes
         }
         Fill(shop);
 
-        GameObject freeGem = Obj("Free_Gem");
         var video = Add<Show_Video_Ads>(Obj("Video_Ads"));
+        GameObject freeGem = Obj("Free_Gem", video.gameObject);
         video.freeGold_Object = freeGem;
         video.freeGold_Button = Add<Button>(freeGem);
         video.upgrades_Shop_Script = shop;
