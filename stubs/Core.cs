@@ -93,6 +93,13 @@ namespace UnityEngine
         {
             var component = (Component)Activator.CreateInstance(type, true);
             component.gameObject = this;
+            // Unity's serializer leaves no public list or array of a script null.
+            foreach (FieldInfo f in type.GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (f.GetValue(component) != null) continue;
+                if (f.FieldType.IsArray) f.SetValue(component, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+                else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(component, Activator.CreateInstance(f.FieldType));
+            }
             components.Add(component);
             if (scene != null && !Host.building && activeInHierarchy) Host.Wake(this);
             return component;

@@ -198,4 +198,159 @@ public class PlayTests
         Assert.Equal(7, PlayerPrefs.GetInt("LEVELS"));
         Assert.Equal(90 + 10, PlayerPrefs.GetInt("TOTAL_GOLD"));
     }
+
+    [Fact]
+    public void Job23_level_10_adds_a_boss_whose_body_takes_hits_whose_bullets_hurt_and_whose_death_wins()
+    {
+        var game = new Game();
+        GameController play = game.Play(10);
+        game.ClearStage(play);
+        game.Run("touch Next_Stage Player_Body", "click Panel_Next Add_Nexted_Sage", "click Panel_Next Set_Active_Panel_Object", "wait 0.05");
+        Boss_Controller boss = game.Get<Boss_Controller>("Boss_1(Clone)");
+        Assert.Contains(boss.gameObject, play.enemy_Live);
+        Assert.Equal(10000, boss.current_Health_Boss);
+        game.Run("touch Boss_Body Player_Attack");
+        int hit = 10000 - boss.current_Health_Boss;
+        int normal = PlayerController.current_Dame_Player + (int)(0.03f * PlayerController.current_Dame_Player);
+        Assert.True(hit == normal || hit == 2 * normal);
+        Assert.Equal(boss.current_Health_Boss, game.Get<Slider>("Boss_Health").value);
+
+        game.Run("click Boss_1(Clone) Add_Butllet_Nomar_Ussop", "wait 0.05", "touch Player_Body Boss_Bullet_0(Clone)");
+        Assert.Equal("125/140", game.Text("player_health_Text"));
+
+        for (int i = 0; i < 1000 && boss.current_Health_Boss > 0; i++) game.Run("touch Boss_Body Player_Attack");
+        Assert.True(play.is_Wait_To_win_Game);
+        game.Run("touch Player_Body Boss_Bullet_0(Clone)", "wait 3.9");
+        Assert.Equal("125/140", game.Text("player_health_Text"));
+        Assert.False(play.levelCompoleteCanvas.enabled);
+        game.Run("wait 0.2");
+        Assert.True(play.levelCompoleteCanvas.enabled);
+        Assert.Equal(11, PlayerPrefs.GetInt("LEVELS"));
+    }
+
+    [Fact]
+    public void Job24_pets_follow_attack_shoot_take_hits_die_and_save_their_experience()
+    {
+        var game = new Game();
+        GameController play = game.Play(20, ("SLOT_1_Pet_CHOSE", 1), ("Pet_1_UPDATE", 1), ("PLAYER_LEVELS", 3));
+        Pet_Controller pet = game.Get<Pet_Controller>("Pet_1(Clone)");
+        foreach (GameObject e in play.enemy_Live) e.transform.position = new Vector3(60, -3.35f, 0);
+        game.Find("Player").transform.position = new Vector3(-12, -2.9f, 0);
+        game.Run("wait 2");
+        Assert.InRange(pet.transform.position.x, -12 - 3.6f, -12 + 3.6f);
+
+        GameObject enemy = play.enemy_Live[0];
+        enemy.transform.position = new Vector3(pet.transform.position.x + 3, -3.35f, 0);
+        game.Run("click Pet_1(Clone) Add_Start_Game_Check_Enemy", "wait 1.5");
+        Assert.Same(enemy, pet.target_Enemy_Need_Attack);
+        Assert.Contains("Attack 1", pet.GetComponent<Animator>().Triggers);
+        game.Run("click Pet_1(Clone) Add_Butllet_Nomar_Ussop", "wait 0.05");
+        Assert.True(game.All("Pet_Bullet_0(Clone)").Any());
+        int health = enemy.GetComponent<EnemyController>()?.current_Health_Enemy ?? enemy.GetComponent<Gun_Enemy_Controller>().current_Health_Enemy;
+        game.Session.Touch(enemy, "Pet_Bullet_0(Clone)");
+        Assert.Equal(health - Pet_Controller.dame_Pet_1, enemy.GetComponent<EnemyController>()?.current_Health_Enemy ?? enemy.GetComponent<Gun_Enemy_Controller>().current_Health_Enemy);
+
+        game.Kill(play.enemy_Live.Last());
+        // A pet below the player's level gains 20 * 2 + 3 for a kill in level 20.
+        Assert.Equal(43, game.Get<Slider>("add_pet_Slider[1]").value);
+
+        EnemyController chaser = play.enemy_Live.Select(e => e.GetComponent<EnemyController>()).First(e => e != null);
+        chaser.transform.position = new Vector3(pet.transform.position.x + 1, -3.35f, 0);
+        game.Session.Click(chaser.gameObject, "End_Hurt_Enemy");
+        Assert.Same(pet.gameObject, chaser.check_Target_Player);
+        // enemy_Dame 100 against the pet's defence of 75 costs 25 a hit, from 230.
+        game.Run("touch Pet_Body Enemy_Attack");
+        Assert.Equal(205, pet.current_Health_Pet);
+        for (int i = 0; i < 9; i++) game.Run("touch Pet_Body Enemy_Attack");
+        Assert.Equal(0, pet.current_Health_Pet);
+        Assert.Contains("Death", pet.GetComponent<Animator>().Triggers);
+        game.Run("click Pet_1(Clone) End_Death_Enemy_2");
+        Assert.False(pet.gameObject.activeSelf);
+        Assert.Same(game.Find("Player"), chaser.check_Target_Player);
+
+        play.CheckLost();
+        Assert.Equal(43, PlayerPrefs.GetInt("Pet_1_EXP"));
+    }
+
+    [Fact]
+    public void Job25_pause_freezes_the_fight_and_resume_restarts_it_but_a_decided_game_is_not_paused()
+    {
+        var game = new Game();
+        GameController play = game.Play(1);
+        GameObject enemy = play.enemy_Live[0];
+        game.Run("click GameController PauseGame");
+        Assert.True(play.pauseConvas.enabled);
+        Assert.False(play.uiCanvas.enabled);
+        float x = enemy.transform.position.x;
+        game.Run("wait 1");
+        Assert.Equal(x, enemy.transform.position.x);
+        game.Run("click GameController ResumeGame", "wait 1");
+        Assert.NotEqual(x, enemy.transform.position.x);
+        Assert.False(play.pauseConvas.enabled);
+
+        for (int i = 0; i < 140; i++) game.Run("touch Player_Body Enemy_Attack");
+        game.Run("click GameController PauseGame");
+        Assert.False(play.pauseConvas.enabled);
+        Assert.Equal(1f, Time.timeScale);
+    }
+
+    [Fact]
+    public void Job26_the_interstitial_loads_at_start_shows_after_every_loss_and_half_the_wins()
+    {
+        var game = new Game();
+        GameController play = game.Play(1);
+        Assert.Contains("HandleInterstitialLoaded event received.", game.Log);
+        play.CheckLost();
+        Assert.Single(game.Log, l => l == "HandleInterstitialOpened event received");
+        Assert.Single(game.Log, l => l == "HandleInterstitialClosed event received");
+        play.OnDesTroy_Ads();
+        play.CheckLost();
+        Assert.Single(game.Log, l => l == "HandleInterstitialOpened event received");
+
+        int shown = 0;
+        for (int i = 0; i < 20; i++)
+        {
+            play = game.Play(1);
+            int before = game.Log.Count(l => l == "HandleInterstitialOpened event received");
+            play.CheckWin();
+            shown += game.Log.Count(l => l == "HandleInterstitialOpened event received") - before;
+        }
+        Assert.InRange(shown, 1, 19);
+    }
+
+    [Fact]
+    public void Job27_the_camera_follows_the_player_inside_the_levels_bounds()
+    {
+        var game = new Game();
+        game.Play(1);
+        Transform camera = game.Find("Main_Camera").transform;
+        Assert.Equal(1.6666666f, Camera.main.aspect);
+        game.Run("click Player Down_Move_Right", "wait 2");
+        Assert.Equal(game.Find("Player").transform.position.x, camera.position.x);
+        game.Run("wait 20");
+        Assert.Equal(89.3f, camera.position.x);
+        game.Run("click Main_Camera Add_Mathf_Y 1.5", "wait 0.05");
+        Assert.Equal(1.5f, camera.position.y);
+        Assert.Equal(-10f, camera.position.z);
+    }
+
+    [Fact]
+    public void Job28_kills_raise_the_players_experience_and_level_and_save_them()
+    {
+        var game = new Game();
+        GameController play = game.Play(5);
+        // Level 5 against a level 1 player gives 5 * 2 + 3 = 13 a kill; level 2 needs 50.
+        for (int i = 0; i < 3; i++) game.Kill(play.enemy_Live[0]);
+        Assert.Equal(39, game.Get<Slider>("slider_Player_Exp").value);
+        Assert.Equal("Lv.1", game.Text("level_Text"));
+        game.Kill(play.enemy_Live[0]);
+        Assert.Equal("Lv.2", game.Text("level_Text"));
+        Assert.Equal(2, PlayerPrefs.GetInt("PLAYER_LEVELS"));
+        Assert.Equal(0, PlayerPrefs.GetInt("PLAYER_EXP"));
+        Assert.Equal(80, game.Get<Slider>("slider_Player_Exp").maxValue);
+        game.Kill(play.enemy_Live[0]);
+        play.CheckWin();
+        Assert.Equal(13, PlayerPrefs.GetInt("PLAYER_EXP"));
+        Assert.Equal("2", game.Text("text_Level_Win_Lost_Game[0]"));
+    }
 }
