@@ -15,5 +15,7 @@ public static class Program
             try { session.Run(line); }
             catch (Exception e) { Console.WriteLine("exception: " + e.Message); }
         }
+        // Unity writes the save when the player quits.
+        UnityEngine.PlayerPrefs.Save();
     }
 }
