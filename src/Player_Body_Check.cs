@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Applies hit damage to the player and plays a hurt sound that a flag blocks until it is cleared.
@@ -41,54 +40,36 @@ public class Player_Body_Check : MonoBehaviour
     {
         if(other.tag=="Enemy_Attack")
         {
-            player_Con.Player_Hit_Dame(game_Controll.enemy_Dame);
-            ani.SetTrigger("Hit_Active");
-            // Damage and the hit animation apply on every hit; only the sound is skipped while the
-            // flag is set.
-            if(is_P_Hurt)
-            {
-                return;
-            }
-            audi.Stop();
-            audi.Play();
-            is_P_Hurt=true;
+            Add_Player_Hit(game_Controll.enemy_Dame);
         }
         if(other.tag=="Boss_Attack")
         {
-            player_Con.Player_Hit_Dame(game_Controll.boss_Dame);
-            ani.SetTrigger("Hit_Active");
-            if(is_P_Hurt)
-            {
-                return;
-            }
-            audi.Stop();
-            audi.Play();
-            is_P_Hurt=true;
+            Add_Player_Hit(game_Controll.boss_Dame);
         }
         if(other.tag=="Boss_Skill")
         {
-            player_Con.Player_Hit_Dame(game_Controll.boss_Skill1_Dame);
-            ani.SetTrigger("Hit_Active");
-            if(is_P_Hurt)
-            {
-                return;
-            }
-            audi.Stop();
-            audi.Play();
-            is_P_Hurt=true;
+            Add_Player_Hit(game_Controll.boss_Skill1_Dame);
         }
         if(other.tag=="1_2_Boss_Skill")
         {
-            player_Con.Player_Hit_Dame(game_Controll.boss_Skill1_Dame/2);
-            ani.SetTrigger("Hit_Active");
-            if(is_P_Hurt)
-            {
-                return;
-            }
-            audi.Stop();
-            audi.Play();
-            is_P_Hurt=true;
+            Add_Player_Hit(game_Controll.boss_Skill1_Dame/2);
         }
+    }
+    /// <summary>
+    /// Damage and the hit animation apply on every hit; only the sound is skipped while the flag is
+    /// set.
+    /// </summary>
+    void Add_Player_Hit(int dame)
+    {
+        player_Con.Player_Hit_Dame(dame);
+        ani.SetTrigger("Hit_Active");
+        if(is_P_Hurt)
+        {
+            return;
+        }
+        audi.Stop();
+        audi.Play();
+        is_P_Hurt=true;
     }
     public void End_Hit_Player()
     {

@@ -151,11 +151,8 @@ namespace UnityEngine
     {
         public Vector3 localPosition;
         public Vector3 localScale = Vector3.one;
-        public Quaternion rotation = Quaternion.identity;
         public Transform parent { get; private set; }
         internal readonly List<Transform> children = new List<Transform>();
-
-        public IReadOnlyList<Transform> Children => children;
 
         /// <summary>World position: the parent's position plus the local offset, scaled by the parent.</summary>
         public Vector3 position
@@ -204,8 +201,6 @@ namespace UnityEngine
         public string name { get; internal set; }
 
         public int buildIndex { get; internal set; }
-
-        public IReadOnlyList<GameObject> Roots => roots;
 
         /// <summary>Every object of the scene, parents before their children.</summary>
         public IEnumerable<GameObject> All() => roots.ToList().SelectMany(Walk);
@@ -323,7 +318,7 @@ namespace UnityEngine
             catch (TargetInvocationException e) { throw new Exception(c.GetType().Name + "." + method + ": " + e.InnerException.Message, e.InnerException); }
         }
 
-        public static MethodInfo FindMethod(Type type, string method, int argCount)
+        private static MethodInfo FindMethod(Type type, string method, int argCount)
         {
             for (; type != null && type != typeof(MonoBehaviour); type = type.BaseType)
             {

@@ -31,8 +31,6 @@ namespace UnityEngine
         public void SetTrigger(string name) => triggers.Add(name);
 
         public void SetBool(string name, bool value) => bools[name] = value;
-
-        public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
     }
 
     public class Rigidbody2D : Component
@@ -73,14 +71,7 @@ namespace UnityEngine
         public AudioClip clip;
         public bool isPlaying { get; private set; }
 
-        /// <summary>How many times Play was called.</summary>
-        public int plays { get; private set; }
-
-        public void Play()
-        {
-            isPlaying = true;
-            plays++;
-        }
+        public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
     }
@@ -112,13 +103,9 @@ namespace UnityEngine
 
         public static IReadOnlyDictionary<string, int> All => values;
 
-        public static int GetInt(string key) => GetInt(key, 0);
-
-        public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out int value) ? value : defaultValue;
+        public static int GetInt(string key) => values.TryGetValue(key, out int value) ? value : 0;
 
         public static void SetInt(string key, int value) => values[key] = value;
-
-        public static bool HasKey(string key) => values.ContainsKey(key);
 
         public static void Save()
         {

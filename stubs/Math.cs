@@ -81,7 +81,6 @@ namespace UnityEngine
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
         public static float Min(float a, float b) => a < b ? a : b;
         public static float Min(params float[] values) => values.Length == 0 ? 0 : values.Min();
-        public static float Max(float a, float b) => a > b ? a : b;
         public static float Max(params float[] values) => values.Length == 0 ? 0 : values.Max();
     }
 

@@ -169,4 +169,18 @@ public class RuleTests
         Assert.Equal(pay > 0, game.All("Quest_Clam_" + index).Any());
         if (pay > 0) Assert.Equal("" + pay, game.Text("quest_Clam_Text[" + index + "]"));
     }
+
+    [Fact]
+    public void Pet_1s_two_skill_shots_each_deal_their_own_skills_damage()
+    {
+        var game = new Game();
+        GameController play = game.Play(1, ("SLOT_1_Pet_CHOSE", 1), ("Pet_1_UPDATE", 1));
+        Assert.NotEqual(Pet_Controller.pet_1_Dame_Skill_1, Pet_Controller.pet_1_Dame_Skill_2);
+        EnemyController enemy = play.enemy_Live.Select(e => e.GetComponent<EnemyController>()).First(e => e != null);
+        game.Run("click Pet_1(Clone) Add_Butllet_Skill_1", "click Pet_1(Clone) Add_Butllet_Skill_2_Ussop");
+        game.Session.Touch(enemy.gameObject, "Pet_Bullet_5(Clone)");
+        Assert.Equal(400 - Pet_Controller.pet_1_Dame_Skill_1, enemy.current_Health_Enemy);
+        game.Session.Touch(enemy.gameObject, "Pet_Bullet_4(Clone)");
+        Assert.Equal(400 - Pet_Controller.pet_1_Dame_Skill_1 - Pet_Controller.pet_1_Dame_Skill_2, enemy.current_Health_Enemy);
+    }
 }
