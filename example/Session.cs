@@ -40,6 +40,8 @@ public class Session
     {
         string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
         if (words.Length == 0 || words[0].StartsWith("#")) return;
+        // Input and inspection come inside a frame, after the scene's Start calls.
+        Host.StartPending();
         try
         {
             switch (words[0])

@@ -341,14 +341,7 @@ namespace UnityEngine
         public static void Frame(float seconds)
         {
             frameTime = seconds;
-            for (List<MonoBehaviour> fresh; (fresh = Behaviours().Where(b => !b.started).ToList()).Count > 0;)
-            {
-                foreach (MonoBehaviour b in fresh)
-                {
-                    b.started = true;
-                    Call(b, "Start");
-                }
-            }
+            StartPending();
             foreach (MonoBehaviour b in Behaviours().ToList()) if (b.started && Runs(b)) Call(b, "Update");
             foreach (MonoBehaviour b in Behaviours().ToList()) if (b.started && Runs(b)) Call(b, "LateUpdate");
             foreach (Pending p in invokes.ToList())
@@ -370,6 +363,19 @@ namespace UnityEngine
                 pendingOperation = null;
                 Load(index);
                 if (operation != null) operation.isDone = true;
+            }
+        }
+
+        /// <summary>Runs Start on each awake behaviour that has not started: a frame's first step.</summary>
+        public static void StartPending()
+        {
+            for (List<MonoBehaviour> fresh; (fresh = Behaviours().Where(b => !b.started).ToList()).Count > 0;)
+            {
+                foreach (MonoBehaviour b in fresh)
+                {
+                    b.started = true;
+                    Call(b, "Start");
+                }
             }
         }
 
