@@ -168,6 +168,7 @@ public class Session
                 case Image i: write("  Image: " + i.sprite + " " + i.color + " fill " + i.fillAmount + (i.enabled ? "" : " (disabled)")); break;
                 case Slider s: write("  Slider: " + s.value + " of " + s.minValue + ".." + s.maxValue); break;
                 case Button b: write("  Button: " + (b.enabled ? "enabled" : "disabled")); break;
+                case Canvas v: write("  Canvas: " + (v.enabled ? "enabled" : "disabled")); break;
                 case Animator a:
                     write("  Animator triggers: " + string.Join(", ", a.Triggers));
                     if (a.Bools.Count > 0) write("  Animator bools: " + string.Join(", ", a.Bools.Select(p => p.Key + "=" + p.Value)));
