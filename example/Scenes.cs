@@ -276,13 +276,13 @@ public static class Scenes
         Resources.Add("Ui_Hp", HpNumber());
     }
 
-    private static GameObject Enemy(string name, out GameObject attack)
+    private static GameObject Enemy(string name)
     {
         GameObject enemy = Prefab(name, "Enemy_Collider", false);
         Add<Animator>(enemy);
         Add<Rigidbody2D>(enemy);
         Add<BoxCollider2D>(enemy);
-        attack = Prefab("Attack_Box", "Enemy_Attack");
+        GameObject attack = Prefab("Attack_Box", "Enemy_Attack");
         attack.transform.SetParent(enemy.transform);
         Add<BoxCollider2D>(attack);
         return enemy;
@@ -298,7 +298,7 @@ public static class Scenes
 
     private static GameObject MeleeEnemy(string name, float speed)
     {
-        GameObject enemy = Enemy(name, out _);
+        GameObject enemy = Enemy(name);
         var control = Add<EnemyController>(enemy);
         control.kind_Of_Enemy = 1;
         control.time_Wait_Attack = 2;
@@ -312,7 +312,7 @@ public static class Scenes
 
     private static GameObject RangedEnemy(string name)
     {
-        GameObject enemy = Enemy(name, out _);
+        GameObject enemy = Enemy(name);
         var control = Add<Gun_Enemy_Controller>(enemy);
         control.kind_Of_Enemy = 1;
         control.time_Wait_Attack = 2.5f;
