@@ -33,9 +33,10 @@ public static class Scenes
         return o;
     }
 
-    private static GameObject Prefab(string name, string tag = null, bool active = true)
+    private static GameObject Prefab(string name, string tag = null, bool active = true, GameObject parent = null)
     {
         GameObject o = Host.CreatePrefab(name);
+        if (parent != null) o.transform.SetParent(parent.transform);
         if (tag != null) o.tag = tag;
         if (!active) o.SetActive(false);
         return o;
@@ -88,8 +89,7 @@ public static class Scenes
     {
         if (type == typeof(Sprite)) return new Sprite(name);
         if (type == typeof(AudioClip)) return new AudioClip(name);
-        GameObject leaf = owner.scene == null ? Prefab(name) : Obj(name);
-        leaf.transform.SetParent(owner.transform);
+        GameObject leaf = owner.scene == null ? Prefab(name, parent: owner) : Obj(name, owner);
         return leaf.AddComponent(type);
     }
 
@@ -282,8 +282,7 @@ public static class Scenes
         Add<Animator>(enemy);
         Add<Rigidbody2D>(enemy);
         Add<BoxCollider2D>(enemy);
-        GameObject attack = Prefab("Attack_Box", "Enemy_Attack");
-        attack.transform.SetParent(enemy.transform);
+        GameObject attack = Prefab("Attack_Box", "Enemy_Attack", parent: enemy);
         Add<BoxCollider2D>(attack);
         return enemy;
     }
@@ -291,9 +290,7 @@ public static class Scenes
     private static SpriteRenderer[] Parts(GameObject owner, params string[] names)
         => names.Select(n =>
         {
-            GameObject part = Prefab(n);
-            part.transform.SetParent(owner.transform);
-            return Add<SpriteRenderer>(part);
+            return Add<SpriteRenderer>(Prefab(n, parent: owner));
         }).ToArray();
 
     private static GameObject MeleeEnemy(string name, float speed)
@@ -321,8 +318,7 @@ public static class Scenes
         control.speed = 2.5f;
         control.number_Butllet = 2;
         control.spoting_layer_Sprite_Render = Parts(enemy, "Body", "Head", "Bow");
-        control.butllet_Position = Prefab("Muzzle");
-        control.butllet_Position.transform.SetParent(enemy.transform);
+        control.butllet_Position = Prefab("Muzzle", parent: enemy);
         control.butllet_Position.transform.localPosition = new Vector3(0.8f, 0.3f, 0);
         GameObject arrow = Prefab("Arrow", "Enemy_Attack", false);
         Add<BoxCollider2D>(arrow);
@@ -367,14 +363,12 @@ public static class Scenes
         control.pet_Butllet_preafabs = bullets;
         control.tag_Sprite_Render = new[] { "Hit_Attack", "Hit_Skill_1", "Hit_Skill_2", "Hit_Skill_3" }.Select(n =>
         {
-            GameObject hit = Prefab(n);
-            hit.transform.SetParent(pet.transform);
+            GameObject hit = Prefab(n, parent: pet);
             Add<BoxCollider2D>(hit);
             return hit;
         }).ToArray();
         control.pet_Audi_Clip = Enumerable.Range(0, 7).Select(i => new AudioClip("Pet_Sound_" + i)).ToArray();
-        GameObject body = Prefab("Pet_Body", "Pet_Collider");
-        body.transform.SetParent(pet.transform);
+        GameObject body = Prefab("Pet_Body", "Pet_Collider", parent: pet);
         Add<BoxCollider2D>(body);
         Add<Animator>(body);
         Add<AudioSource>(body);
@@ -396,16 +390,13 @@ public static class Scenes
         control.scale_A_B = 1.2f;
         control.pet_Butllet_preafabs = bullets;
         control.clip = Enumerable.Range(0, 7).Select(i => new AudioClip("Boss_Sound_" + i)).ToArray();
-        GameObject health = Prefab("Boss_Health");
-        health.transform.SetParent(boss.transform);
+        GameObject health = Prefab("Boss_Health", parent: boss);
         control.health_Boss_Canvas = Add<RectTransform>(health);
         control.health_Boss_Slider = Add<Slider>(health);
-        GameObject hit = Prefab("Hit_Effect");
-        hit.transform.SetParent(boss.transform);
+        GameObject hit = Prefab("Hit_Effect", parent: boss);
         control.hit_Ani = Add<Animator>(hit);
         Add<Check_Gun_Sword_Enemy>(boss).score_Gun_Sword_Enemy = 3;
-        GameObject body = Prefab("Boss_Body", "Boss_Collider");
-        body.transform.SetParent(boss.transform);
+        GameObject body = Prefab("Boss_Body", "Boss_Collider", parent: boss);
         Add<BoxCollider2D>(body);
         Add<Animator>(body);
         Add<Boss_Body_Checker>(body).bos_Con = control;
