@@ -91,10 +91,12 @@ public class Session
 
     /// <summary>
     /// A button press or an animation event: the public method of a script on the object, or, for
-    /// a button, on the nearest object above it. A disabled button takes no press.
+    /// a button, on the nearest object above it. A disabled button takes no press, and the shop's
+    /// purchase credits answer only a paid purchase.
     /// </summary>
     public void Click(GameObject target, string method, string argument = null)
     {
+        if (method is "Purchasing_Gem" or "Buy_2_Dollar" or "Buy_5_Dollar" or "Buy_10_Dollar" or "Buy_20_Dollar" or "Buy_50_Dollar") throw new ArgumentException("only a paid purchase reaches " + method);
         Button button = target.GetComponent<Button>();
         if (button != null && !button.enabled) throw new ArgumentException(target.name + "'s button is disabled");
         for (GameObject o = target; o != null; o = o.transform.parent?.gameObject)

@@ -160,10 +160,11 @@ public class MenuTests
     public void Job9_a_gem_pack_credits_nothing_unpaid_and_its_gems_and_dollars_once_paid()
     {
         var game = new Game();
-        game.Run("wait 0.1", "click Purchaser Buy_Gem_Pack 1");
+        game.Run("wait 0.1", "click Purchaser Buy_Gem_Pack 1", "click Shop Buy_50_Dollar");
         Assert.Equal(0, PlayerPrefs.GetInt("TOTAL_GEM"));
         Assert.Equal(0, PlayerPrefs.GetInt("TOTAL_DOLLA"));
         Assert.Contains("Purchase of gem_pack_5 failed: PaymentDeclined", game.Log);
+        Assert.Contains("error: only a paid purchase reaches Buy_50_Dollar", game.Log);
 
         UnityPurchasing.paidByTest = true;
         game.Run("click Purchaser Buy_Gem_Pack 1", "click Shop Opent_Shop_Store");
