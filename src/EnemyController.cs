@@ -178,6 +178,7 @@ public class EnemyController : MonoBehaviour {
    isEnemy_Hurt = false;
    isEnemy_Death = false;
    isEnd_Attack = false;
+   timeAttack = 0;
    switch(kind_Of_Enemy)
    {
      case 1:

@@ -102,12 +102,15 @@ public partial class GameController : MonoBehaviour
                     clond_Object[1].SetActive(true);
                     background_Object[0].SetActive(false);
                     background_Object[1].SetActive(true);
-                    sprite_Ren.sprite = cheap_Win_Game;
-                    // Only the first level of the band gets a boss; later levels in the same band
-                    // show cheap_Win_Game instead.
+                    // Only level 10 gets a boss and keeps the boss-level sprite; the other levels
+                    // of the band show cheap_Win_Game instead.
                     if (currentLevel == 10)
                     {
                         Add_Boss(1);
+                    }
+                    else
+                    {
+                        sprite_Ren.sprite = cheap_Win_Game;
                     }
                     // Boss is added before the regular wave, so it enters enemy_Live first.
                     Spawm_Enemy_Every_Stage();

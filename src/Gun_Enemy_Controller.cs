@@ -207,6 +207,7 @@ public class Gun_Enemy_Controller : MonoBehaviour {
         isEnemy_Hurt = false;
         isEnemy_Death = false;
         isEnd_Attack = false;
+        timeAttack = 0.0f;
 
         switch (kind_Of_Enemy)
         {

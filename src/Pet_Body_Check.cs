@@ -29,9 +29,12 @@ public class Pet_Body_Check : MonoBehaviour
 
     void Update()
     {
-        time_P_Hurt+=Time.deltaTime;
-        // The timer runs every frame; the flag clears on the first frame at or past 1.2 seconds
-        // while set, and the timer restarts.
+        if(is_P_Hurt)
+        {
+            time_P_Hurt+=Time.deltaTime;
+        }
+        // The timer runs only while the flag is set, so it clears 1.2 seconds after the hit that
+        // set it, and the timer restarts.
         if(time_P_Hurt>=1.2f &&is_P_Hurt)
         {
             is_P_Hurt=false;

@@ -173,7 +173,7 @@ public class Pet_Controller : MonoBehaviour
         target_Enemy_Need_Attack = gameControll.enemy_Live[0]; //lay enemy dau tien cua list
 
         check_Gun_Sword_Script = gameControll.enemy_Live[0].GetComponent<Check_Gun_Sword_Enemy>(); // lay component cua enemy
-        enemy_Control = target_Enemy_Need_Attack.GetComponent<EnemyController>();
+        Add_Script_Enemy();
 
         //lauch function check distance enemy
         Invoke("Add_Start_Game_Check_Enemy", 1f);
@@ -968,12 +968,12 @@ public class Pet_Controller : MonoBehaviour
             {
                 if (this.transform.position.x < playerObject.transform.position.x)
                 {
-                    this.transform.localScale = new Vector3(-1, 1, 1);
+                    this.transform.localScale = new Vector3(1, 1, 1);
 
                 }
                 if (this.transform.position.x > playerObject.transform.position.x)
                 {
-                    this.transform.localScale = new Vector3(1, 1, 1);
+                    this.transform.localScale = new Vector3(-1, 1, 1);
                 }
                 ani.SetBool("Run", false);
 

@@ -28,7 +28,10 @@ public class Player_Body_Check : MonoBehaviour
 
     void Update()
     {
-        time_P_Hurt+=Time.deltaTime;
+        if(is_P_Hurt)
+        {
+            time_P_Hurt+=Time.deltaTime;
+        }
         if(time_P_Hurt>=1.2f &&is_P_Hurt)
         {
             is_P_Hurt=false;

@@ -2310,7 +2310,7 @@ public class Upgrades_Shop : MonoBehaviour {
 		Set_Quest_Start();
 		for(int i=0; i<quest_Level.Length; i++)
 		{
-			if(quest_Value[i]>=need_Quest_Value[i])
+			if(quest_Clam_Object[i].activeSelf)
 			{
 				z_Have_Quest.SetActive(true);
 			}
