@@ -24,17 +24,17 @@ public class Ui_Hp_Controller : MonoBehaviour {
 			for (int i = 0; i < number_Sprites.Length; i++) {
 				number_Sprites [i] = number_Sprites_Crit_Dame [i];
 			}
-			transform.transform.localScale = new Vector3 (1.3f, 1.3f, 1.3f);
+			transform.localScale = new Vector3 (1.3f, 1.3f, 1.3f);
 		} else {
 			for (int i = 0; i < number_Sprites.Length; i++) {
 				number_Sprites [i] = number_Sprites_nomar_Dame [i];
 			}
-			transform.transform.localScale = new Vector3 (1.2f, 1.2f, 1.2f);
+			transform.localScale = new Vector3 (1.2f, 1.2f, 1.2f);
 		}
 		// The ranges ascend, so reducing hp inside a branch never lets a later branch match.
 		if (hp < 100) {
 			// Below 10 the first digit is 0, e.g. 7 shows "0" and then a random digit.
-			number_Render [0].sprite = number_Sprites [(int)hp / 10];
+			number_Render [0].sprite = number_Sprites [hp / 10];
 			number_Render [1].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [0].enabled = true;
 			number_Render [1].enabled = true;
@@ -44,10 +44,10 @@ public class Ui_Hp_Controller : MonoBehaviour {
 			number_Render [5].enabled = false;
 		}
 		if(hp >= 100 && hp < 1000){
-			number_Render [0].sprite = number_Sprites [(int)hp / 100];
+			number_Render [0].sprite = number_Sprites [hp / 100];
 			// Keeps the remainder, e.g. 250 shows 2, then 5 from 50, then a random digit.
-			hp = hp - (int)(hp / 100) * 100;
-			number_Render [1].sprite = number_Sprites [(int)hp / 10];
+			hp = hp - hp / 100 * 100;
+			number_Render [1].sprite = number_Sprites [hp / 10];
 			number_Render [2].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [0].enabled = true;
 			number_Render [1].enabled = true;
@@ -57,9 +57,9 @@ public class Ui_Hp_Controller : MonoBehaviour {
 			number_Render [5].enabled = false;
 		}
 		if(hp >= 1000 && hp < 10000){
-			number_Render [0].sprite = number_Sprites [(int)hp / 1000];
-			hp = hp - (int)(hp / 1000) * 1000;
-			number_Render [1].sprite = number_Sprites [(int)hp / 100];
+			number_Render [0].sprite = number_Sprites [hp / 1000];
+			hp = hp - hp / 1000 * 1000;
+			number_Render [1].sprite = number_Sprites [hp / 100];
 			number_Render [2].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [3].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [0].enabled = true;
@@ -70,9 +70,9 @@ public class Ui_Hp_Controller : MonoBehaviour {
 			number_Render [5].enabled = false;
 		}
 		if(hp >= 10000 && hp < 100000){
-			number_Render [0].sprite = number_Sprites [(int)hp / 10000];
-			hp = hp - (int)(hp / 10000) * 10000;
-			number_Render [1].sprite = number_Sprites [(int)hp / 1000];
+			number_Render [0].sprite = number_Sprites [hp / 10000];
+			hp = hp - hp / 10000 * 10000;
+			number_Render [1].sprite = number_Sprites [hp / 1000];
 			number_Render [2].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [3].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [4].sprite = number_Sprites [Random.Range(0,10)];
@@ -84,9 +84,9 @@ public class Ui_Hp_Controller : MonoBehaviour {
 			number_Render [5].enabled = false;
 		}
 		if(hp >= 100000 && hp < 1000000){
-			number_Render [0].sprite = number_Sprites [(int)hp / 100000];
-			hp = hp - (int)(hp / 100000) * 100000;
-			number_Render [1].sprite = number_Sprites [(int)hp / 10000];
+			number_Render [0].sprite = number_Sprites [hp / 100000];
+			hp = hp - hp / 100000 * 100000;
+			number_Render [1].sprite = number_Sprites [hp / 10000];
 			number_Render [2].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [3].sprite = number_Sprites [Random.Range(0,10)];
 			number_Render [4].sprite = number_Sprites [Random.Range(0,10)];

@@ -1607,17 +1607,17 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[0].text="Kill "+need_Quest_Value[0]+" Monters.";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[0].maxValue=(float)need_Quest_Value[0];
+		quest_Slider[0].maxValue=need_Quest_Value[0];
 
 		if(quest_Value[0]>need_Quest_Value[0])
 		{
 			quest_Slider_Text[0].text=need_Quest_Value[0]+"/"+need_Quest_Value[0];
-			quest_Slider[0].value=(float)need_Quest_Value[0];
+			quest_Slider[0].value=need_Quest_Value[0];
 		}
 		if(quest_Value[0]<=need_Quest_Value[0])
 		{
 			quest_Slider_Text[0].text=quest_Value[0]+"/"+need_Quest_Value[0];
-			quest_Slider[0].value=(float)quest_Value[0];
+			quest_Slider[0].value=quest_Value[0];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1669,16 +1669,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[1].text="Watch video Ads "+need_Quest_Value[1]+" times.";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[1].maxValue=(float)need_Quest_Value[1];
+		quest_Slider[1].maxValue=need_Quest_Value[1];
 		if(quest_Value[1]>need_Quest_Value[1])
 		{
 			quest_Slider_Text[1].text=need_Quest_Value[1]+"/"+need_Quest_Value[1];
-			quest_Slider[1].value=(float)need_Quest_Value[1];
+			quest_Slider[1].value=need_Quest_Value[1];
 		}
 		if(quest_Value[1]<=need_Quest_Value[1])
 		{
 			quest_Slider_Text[1].text=quest_Value[1]+"/"+need_Quest_Value[1];
-			quest_Slider[1].value=(float)quest_Value[1];
+			quest_Slider[1].value=quest_Value[1];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1724,16 +1724,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[2].text="Upgrade Helmet to Level "+need_Quest_Value[2]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[2].maxValue=(float)need_Quest_Value[2];
+		quest_Slider[2].maxValue=need_Quest_Value[2];
 		if(quest_Value[2]>need_Quest_Value[2])
 		{
 			quest_Slider_Text[2].text=need_Quest_Value[2]+"/"+need_Quest_Value[2];
-			quest_Slider[2].value=(float)need_Quest_Value[2];
+			quest_Slider[2].value=need_Quest_Value[2];
 		}
 		if(quest_Value[2]<=need_Quest_Value[2])
 		{
 			quest_Slider_Text[2].text=quest_Value[2]+"/"+need_Quest_Value[2];
-			quest_Slider[2].value=(float)quest_Value[2];
+			quest_Slider[2].value=quest_Value[2];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1778,16 +1778,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[3].text="Upgrade Armour to Level "+need_Quest_Value[3]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[3].maxValue=(float)need_Quest_Value[3];
+		quest_Slider[3].maxValue=need_Quest_Value[3];
 		if(quest_Value[3]>need_Quest_Value[3])
 		{
 			quest_Slider_Text[3].text=need_Quest_Value[3]+"/"+need_Quest_Value[3];
-			quest_Slider[3].value=(float)need_Quest_Value[3];
+			quest_Slider[3].value=need_Quest_Value[3];
 		}
 		if(quest_Value[3]<=need_Quest_Value[3])
 		{
 			quest_Slider_Text[3].text=quest_Value[3]+"/"+need_Quest_Value[3];
-			quest_Slider[3].value=(float)quest_Value[3];
+			quest_Slider[3].value=quest_Value[3];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1832,16 +1832,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[4].text="Upgrade Ring to Level "+need_Quest_Value[4]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[4].maxValue=(float)need_Quest_Value[4];
+		quest_Slider[4].maxValue=need_Quest_Value[4];
 		if(quest_Value[4]>need_Quest_Value[4])
 		{
 			quest_Slider_Text[4].text=need_Quest_Value[4]+"/"+need_Quest_Value[4];
-			quest_Slider[4].value=(float)need_Quest_Value[4];
+			quest_Slider[4].value=need_Quest_Value[4];
 		}
 		if(quest_Value[4]<=need_Quest_Value[4])
 		{
 			quest_Slider_Text[4].text=quest_Value[4]+"/"+need_Quest_Value[4];
-			quest_Slider[4].value=(float)quest_Value[4];
+			quest_Slider[4].value=quest_Value[4];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1886,16 +1886,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[5].text="Upgrade Amulet to Level "+need_Quest_Value[5]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[5].maxValue=(float)need_Quest_Value[5];
+		quest_Slider[5].maxValue=need_Quest_Value[5];
 		if(quest_Value[5]>need_Quest_Value[5])
 		{
 			quest_Slider_Text[5].text=need_Quest_Value[5]+"/"+need_Quest_Value[5];
-			quest_Slider[5].value=(float)need_Quest_Value[5];
+			quest_Slider[5].value=need_Quest_Value[5];
 		}
 		if(quest_Value[5]<=need_Quest_Value[5])
 		{
 			quest_Slider_Text[5].text=quest_Value[5]+"/"+need_Quest_Value[5];
-			quest_Slider[5].value=(float)quest_Value[5];
+			quest_Slider[5].value=quest_Value[5];
 		}
 		//Set_SliderValue
 		//Gold_Check_Button
@@ -1941,16 +1941,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[6].text="Spend "+need_Quest_Value[6]+" Gem.";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[6].maxValue=(float)need_Quest_Value[6];
+		quest_Slider[6].maxValue=need_Quest_Value[6];
 		if(quest_Value[6]>need_Quest_Value[6])
 		{
 			quest_Slider_Text[6].text=need_Quest_Value[6]+"/"+need_Quest_Value[6];
-			quest_Slider[6].value=(float)need_Quest_Value[6];
+			quest_Slider[6].value=need_Quest_Value[6];
 		}
 		if(quest_Value[6]<=need_Quest_Value[6])
 		{
 			quest_Slider_Text[6].text=quest_Value[6]+"/"+need_Quest_Value[6];
-			quest_Slider[6].value=(float)quest_Value[6];
+			quest_Slider[6].value=quest_Value[6];
 		}
 
 		//Set_SliderValue
@@ -2002,16 +2002,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[7].text="Reach Level "+need_Quest_Value[7]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[7].maxValue=(float)need_Quest_Value[7];
+		quest_Slider[7].maxValue=need_Quest_Value[7];
 		if(quest_Value[7]>need_Quest_Value[7])
 		{
 			quest_Slider_Text[7].text=need_Quest_Value[7]+"/"+need_Quest_Value[7];
-			quest_Slider[7].value=(float)need_Quest_Value[7];
+			quest_Slider[7].value=need_Quest_Value[7];
 		}
 		if(quest_Value[7]<=need_Quest_Value[7])
 		{
 			quest_Slider_Text[7].text=quest_Value[7]+"/"+need_Quest_Value[7];
-			quest_Slider[7].value=(float)quest_Value[7];
+			quest_Slider[7].value=quest_Value[7];
 		}
 
 		//Set_SliderValue
@@ -2048,16 +2048,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[8].text="Pass Level "+need_Quest_Value[8]+".";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[8].maxValue=(float)need_Quest_Value[8];
+		quest_Slider[8].maxValue=need_Quest_Value[8];
 		if(quest_Value[8]>need_Quest_Value[8])
 		{
 			quest_Slider_Text[8].text=need_Quest_Value[8]+"/"+need_Quest_Value[8];
-			quest_Slider[8].value=(float)need_Quest_Value[8];
+			quest_Slider[8].value=need_Quest_Value[8];
 		}
 		if(quest_Value[8]<=need_Quest_Value[8])
 		{
 			quest_Slider_Text[8].text=quest_Value[8]+"/"+need_Quest_Value[8];
-			quest_Slider[8].value=(float)quest_Value[8];
+			quest_Slider[8].value=quest_Value[8];
 		}
 
 		//Set_SliderValue
@@ -2111,16 +2111,16 @@ public class Upgrades_Shop : MonoBehaviour {
 		quest_Text[9].text="Upgrade Skill "+need_Quest_Value[9]+" times.";
 		//Set_Text
 		//Set_SliderValue
-		quest_Slider[9].maxValue=(float)need_Quest_Value[9];
+		quest_Slider[9].maxValue=need_Quest_Value[9];
 		if(quest_Value[9]>need_Quest_Value[9])
 		{
 			quest_Slider_Text[9].text=need_Quest_Value[9]+"/"+need_Quest_Value[9];
-			quest_Slider[9].value=(float)need_Quest_Value[9];
+			quest_Slider[9].value=need_Quest_Value[9];
 		}
 		if(quest_Value[9]<=need_Quest_Value[9])
 		{
 			quest_Slider_Text[9].text=quest_Value[9]+"/"+need_Quest_Value[9];
-			quest_Slider[9].value=(float)quest_Value[9];
+			quest_Slider[9].value=quest_Value[9];
 		}
 
 		//Set_SliderValue
@@ -2153,8 +2153,8 @@ public class Upgrades_Shop : MonoBehaviour {
 				quest_Clam_Object[b].SetActive(false);
 				quest_Text[b].text="Max";
 
-				quest_Slider[b].maxValue=(float)need_Quest_Value[b];
-				quest_Slider[b].value=(float)need_Quest_Value[b];
+				quest_Slider[b].maxValue=need_Quest_Value[b];
+				quest_Slider[b].value=need_Quest_Value[b];
 				quest_Slider_Text[b].text="Max/Max";
 			}
 		}
@@ -2184,8 +2184,8 @@ public class Upgrades_Shop : MonoBehaviour {
 				quest_Clam_Object[g].SetActive(false);
 				quest_Text[g].text="Max";
 
-				quest_Slider[g].maxValue=(float)need_Quest_Value[g];
-				quest_Slider[g].value=(float)need_Quest_Value[g];
+				quest_Slider[g].maxValue=need_Quest_Value[g];
+				quest_Slider[g].value=need_Quest_Value[g];
 				quest_Slider_Text[g].text="Max/Max";
 			}
 		}
