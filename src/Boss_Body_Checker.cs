@@ -34,7 +34,7 @@ public class Boss_Body_Checker : MonoBehaviour
         for (int i = 0; i < hp_Ui_Object.Length; i++)
         {
             // Spawned at (100,100,0) so they stay away from the body until a hit places them.
-            hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs, new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+            hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs, new Vector3(100, 100, 0), Quaternion.identity);
             hp_Ui_Controll[i] = hp_Ui_Object[i].GetComponent<Ui_Hp_Controller>();
         }
     }

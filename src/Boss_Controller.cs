@@ -96,42 +96,42 @@ public class Boss_Controller : MonoBehaviour
         {
             case 1:
                 //Fire Bullet Ussop
-                pet_Butllet[0] = Instantiate(pet_Butllet_preafabs[0], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[0] = Instantiate(pet_Butllet_preafabs[0], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[0] = pet_Butllet[0].GetComponent<Boss_Buttlets>();
-                pet_Butllet[1] = Instantiate(pet_Butllet_preafabs[1], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[1] = Instantiate(pet_Butllet_preafabs[1], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[1] = pet_Butllet[1].GetComponent<Boss_Buttlets>();
-                pet_Butllet[2] = Instantiate(pet_Butllet_preafabs[2], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[2] = Instantiate(pet_Butllet_preafabs[2], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[2] = pet_Butllet[2].GetComponent<Boss_Buttlets>();
-                pet_Butllet[3] = Instantiate(pet_Butllet_preafabs[3], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[3] = Instantiate(pet_Butllet_preafabs[3], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[3] = pet_Butllet[3].GetComponent<Boss_Buttlets>();
 
                 //Skill Bullet Ussop
-                pet_Butllet[4] = Instantiate(pet_Butllet_preafabs[4], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[4] = Instantiate(pet_Butllet_preafabs[4], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[4] = pet_Butllet[4].GetComponent<Boss_Buttlets>();
 
-                pet_Butllet[5] = Instantiate(pet_Butllet_preafabs[5], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[5] = Instantiate(pet_Butllet_preafabs[5], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[5] = pet_Butllet[5].GetComponent<Boss_Buttlets>();
                 break;
 
             case 2:
-                pet_Butllet[6] = Instantiate(pet_Butllet_preafabs[6], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[6] = Instantiate(pet_Butllet_preafabs[6], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[6] = pet_Butllet[6].GetComponent<Boss_Buttlets>();
                 break;
 
             case 3:
-                pet_Butllet[7] = Instantiate(pet_Butllet_preafabs[7], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[7] = Instantiate(pet_Butllet_preafabs[7], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[7] = pet_Butllet[7].GetComponent<Boss_Buttlets>();
                 break;
 
             case 4:
-                pet_Butllet[8] = Instantiate(pet_Butllet_preafabs[8], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[8] = Instantiate(pet_Butllet_preafabs[8], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[8] = pet_Butllet[8].GetComponent<Boss_Buttlets>();
-                pet_Butllet[9] = Instantiate(pet_Butllet_preafabs[9], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[9] = Instantiate(pet_Butllet_preafabs[9], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[9] = pet_Butllet[9].GetComponent<Boss_Buttlets>();
                 break;
 
             case 5:
-                pet_Butllet[10] = Instantiate(pet_Butllet_preafabs[10], new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                pet_Butllet[10] = Instantiate(pet_Butllet_preafabs[10], new Vector3(100, 100, 0), Quaternion.identity);
                 pet_Butllet_Controll[10] = pet_Butllet[10].GetComponent<Boss_Buttlets>();
                 break;
 

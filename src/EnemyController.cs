@@ -72,7 +72,7 @@ public class EnemyController : MonoBehaviour {
    hp_Ui_Perfabs = Resources.Load("Ui_Hp") as GameObject;
    for(int i = 0 ; i<hp_Ui_Object.Length; i++)
    {
-     hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs , new Vector3(100,100,0) , Quaternion.identity) as GameObject;
+     hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs , new Vector3(100,100,0) , Quaternion.identity);
      hp_Ui_Controll[i] = hp_Ui_Object[i].GetComponent<Ui_Hp_Controller>();
    }
  }

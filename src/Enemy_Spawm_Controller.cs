@@ -330,7 +330,7 @@ using System.Collections.Generic;
                         // Each object gets its own random prefab, so any prefab can end up in any
                         // band. Instantiate copies the prefab's active state, so the clone is
                         // inactive only if the prefab is.
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         // Looks only on the clone's root object; a prefab without EnemyController
                         // there makes the next call throw.
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
@@ -339,14 +339,14 @@ using System.Collections.Generic;
                     }
                     for (int i = 4; i < 9; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(450);
                     }
                     // Gun objects follow the same pattern, with Gun_Enemy_Controller on the root.
                     for (int i = 0; i < 2; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(300);
                     }
@@ -368,19 +368,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 5; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(450);
                     }
                     for (int i = 5; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(500);
                     }
                     for (int i = 0; i < 2; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(350);
                     }
@@ -400,19 +400,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 6; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(500);
                     }
                     for (int i = 6; i < 12; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(600);
                     }
                     for (int i = 0; i < 2; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(350);
                     }
@@ -431,19 +431,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 7; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(600);
                     }
                     for (int i = 7; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(750);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(400);
                     }
@@ -462,19 +462,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(700);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(800);
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(400);
                     }
@@ -494,19 +494,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 6; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(850);
                     }
                     for (int i = 6; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1000);
                     }
                     for (int i = 0; i < 2; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(500);
                     }
@@ -526,19 +526,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 6; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1000);
                     }
                     for (int i = 6; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1300);
                     }
                     for (int i = 0; i < 2; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(600);
                     }
@@ -557,19 +557,19 @@ using System.Collections.Generic;
 
                      for (int i = 0; i < 6; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1200);
                     }
                     for (int i = 6; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1600);
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(700);
                     }
@@ -589,19 +589,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 6; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1500);
                     }
                     for (int i = 6; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(2000);
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(900);
                     }
@@ -620,19 +620,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 7; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1500);
                     }
                     for (int i = 7; i < 11; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(2000);
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(900);
                     }
@@ -653,13 +653,13 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 7; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(1800);
                     }
                     for (int i = 7; i < 12; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(2500);
                     }
@@ -667,7 +667,7 @@ using System.Collections.Generic;
                     // loops.
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1300);
                     }
@@ -675,7 +675,7 @@ using System.Collections.Generic;
                     // passed.
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1300);
                     }
@@ -694,25 +694,25 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(2300);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(3000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1500);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1500);
                     }
@@ -732,32 +732,32 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(2800);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(3800);
                     }
                     // Indices 13 and 14 only.
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(4000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1700);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(1700);
                     }
@@ -777,31 +777,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(3300);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2000);
                     }
@@ -820,31 +820,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(3800);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(5000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(5500);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2300);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2300);
                     }
@@ -863,31 +863,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(5700);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(6000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2800);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(2800);
                     }
@@ -906,31 +906,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(5200);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(5200);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(6500);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(3200);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(3200);
                     }
@@ -949,31 +949,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(6000);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(6000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(8000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(3700);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(3700);
                     }
@@ -992,31 +992,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(8800);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
@@ -1034,31 +1034,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 8; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
                     for (int i = 8; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(8800);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4500);
                     }
@@ -1078,32 +1078,32 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 7; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(8000);
                     }
                     for (int i = 7; i < 9; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(8000);
                     }
                     // A single object, index 9.
                     for (int i = 9; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(10000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4700);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(4700);
                     }
@@ -1123,31 +1123,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 7; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(9000);
                     }
                     for (int i = 7; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(9000);
                     }
                     for (int i = 10; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(11500);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(5500);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(5500);
                     }
@@ -1166,31 +1166,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 9; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(10000);
                     }
                     for (int i = 9; i < 12; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(10000);
                     }
                     for (int i = 12; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(13000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(6000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(6000);
                     }
@@ -1209,31 +1209,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 9; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(11000);
                     }
                     for (int i = 9; i < 12; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(11000);
                     }
                     for (int i = 12; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(14500);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(7000);
                     }
@@ -1253,19 +1253,19 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(16000);
                     }
@@ -1273,13 +1273,13 @@ using System.Collections.Generic;
                     // with the same value.
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(8000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(8000);
                     }
@@ -1298,31 +1298,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(13000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(13000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(17000);
                     }
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(9000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(9000);
                     }
@@ -1340,31 +1340,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(14000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(14000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(18000);
                     }
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(10000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(10000);
                     }
@@ -1383,31 +1383,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(15000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(15000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(19000);
                     }
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(11000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(11000);
                     }
@@ -1426,31 +1426,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(16000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(16000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(20000);
                     }
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
@@ -1468,31 +1468,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(16000);
                     }
                     for (int i = 10; i < 14; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(16000);
                     }
                     for (int i = 14; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(20000);
                     }
                     for (int i = 0; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
                     for (int i = 5; i < 8; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
@@ -1511,31 +1511,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(17000);
                     }
                     for (int i = 10; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(17000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(21000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(12000);
                     }
@@ -1555,31 +1555,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(19000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(19000);
                     }
                     for (int i = 15; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(14000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(14000);
                     }
@@ -1598,31 +1598,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(21000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(21000);
                     }
                     for (int i = 15; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(25000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(15000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(15000);
                     }
@@ -1641,31 +1641,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 15; i < 17; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(27000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(17000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(17000);
                     }
@@ -1684,31 +1684,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(25000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(25000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(30000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(19000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(19000);
                     }
@@ -1727,31 +1727,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(27000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(27000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(20000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(20000);
                     }
@@ -1770,31 +1770,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(29000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(29000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(35000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(21000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(21000);
                     }
@@ -1813,31 +1813,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(30000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(30000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(37000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(22000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(22000);
                     }
@@ -1856,31 +1856,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
@@ -1898,31 +1898,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
@@ -1940,31 +1940,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 10; i < 13; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 13; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(23000);
                     }
@@ -1983,31 +1983,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(35000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(35000);
                     }
                     for (int i = 15; i < 18; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(45000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(25000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(25000);
                     }
@@ -2026,31 +2026,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(37000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(37000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(46000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(27000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(27000);
                     }
@@ -2069,31 +2069,31 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(50000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(30000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(30000);
                     }
@@ -2113,37 +2113,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(40000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(42000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(52000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(52000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
@@ -2162,37 +2162,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(42000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(45000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(55000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(57000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(32000);
                     }
@@ -2211,37 +2211,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(44000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(47000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(58000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(60000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(33000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(33000);
                     }
@@ -2261,37 +2261,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(46000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(50000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(60000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(63000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
@@ -2309,37 +2309,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(46000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(50000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(60000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(63000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
@@ -2357,37 +2357,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(46000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(50000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(60000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(63000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
@@ -2406,37 +2406,37 @@ using System.Collections.Generic;
 
                     for (int i = 0; i < 10; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(46000);
                     }
                     for (int i = 10; i < 15; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(50000);
                     }
                     for (int i = 15; i < 20; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(60000);
                     }
                     for (int i = 20; i < 25; i++)
                     {
-                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0,meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                         melee_Enemy_Control[i].Add_Health_Enemy(63000);
                     }
                     for (int i = 0; i < 3; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }
                     for (int i = 3; i < 5; i++)
                     {
-                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                        gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0,gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                         gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                         gun_Enemy_Control[i].Add_Health_Enemy(34000);
                     }

@@ -213,7 +213,7 @@ public partial class GameController : MonoBehaviour {
                     // meel_Enemy_Peafabs is empty, Range(0, 0) returns 0 and the indexing throws.
                     // Every enemy starts at spawn_bot_Pos with no rotation, so all opening enemies
                     // are stacked on one point.
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     // GetComponent gives null when the chosen prefab has no EnemyController, and
                     // the call after it would then throw. Every entry in meel_Enemy_Peafabs must
                     // carry one.
@@ -232,7 +232,7 @@ public partial class GameController : MonoBehaviour {
                     // Ranged enemies are placed after the melee ones, so their sorting values
                     // carry on from where the melee loop stopped. Like meel_Enemy_Peafabs,
                     // gun_Enemy_Peafabs must not be empty.
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     // Every entry in gun_Enemy_Peafabs must carry a Gun_Enemy_Controller.
                     // Otherwise this lookup gives null and the health and color calls throw.
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
@@ -268,7 +268,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(450);
@@ -277,7 +277,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 1; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(350);
@@ -310,7 +310,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(500);
@@ -319,7 +319,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(350);
@@ -352,7 +352,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(600);
@@ -361,7 +361,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(400);
@@ -395,7 +395,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(700);
@@ -404,7 +404,7 @@ public partial class GameController : MonoBehaviour {
                 // Indexes 5 and 6 continue the same arrays at the higher health. The 5 + 2 = 7
                 // enemies fill the array exactly.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(800);
@@ -413,7 +413,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(400);
@@ -446,7 +446,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 2; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(850);
@@ -455,7 +455,7 @@ public partial class GameController : MonoBehaviour {
                 // The second melee group starts at index 2 so that 2 + 2 fills the four slots
                 // allocated for level 6.
                 for (int i = 2; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -464,7 +464,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(500);
@@ -496,7 +496,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 2; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -505,7 +505,7 @@ public partial class GameController : MonoBehaviour {
                 // Indexes 2 and 3 take the higher 1300 health. Together with the first group they
                 // give the 4 allocated.
                 for (int i = 2; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1300);
@@ -514,7 +514,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(600);
@@ -546,7 +546,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 2; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1200);
@@ -555,7 +555,7 @@ public partial class GameController : MonoBehaviour {
                 // Indexes 2 and 3 take the higher 1600 health. Together with the first group they
                 // give the 4 allocated.
                 for (int i = 2; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1600);
@@ -564,7 +564,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(700);
@@ -596,7 +596,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -604,7 +604,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 4 and 5 take the higher 2000 health, so 4 + 2 fills the 6 allocated.
                 for (int i = 4; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2000);
@@ -613,7 +613,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i <2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(900);
@@ -650,7 +650,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -658,7 +658,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 4 and 5 take 2000 health, so 4 + 2 fills the 6 allocated.
                 for (int i = 4; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2000);
@@ -667,7 +667,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(900);
@@ -700,7 +700,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1800);
@@ -708,7 +708,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 4 and 5 take 2500 health, so 4 + 2 fills the 6 allocated.
                 for (int i = 4; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2500);
@@ -717,7 +717,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1300);
@@ -749,7 +749,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 4; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2300);
@@ -757,7 +757,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 4 and 5 take 3000 health, so 4 + 2 fills the 6 allocated.
                 for (int i = 4; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3000);
@@ -766,7 +766,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -798,7 +798,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2800);
@@ -806,7 +806,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 3800 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3800);
@@ -815,7 +815,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1700);
@@ -848,7 +848,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3300);
@@ -856,7 +856,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 4500 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -865,7 +865,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2000);
@@ -897,7 +897,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3800);
@@ -905,7 +905,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 5000 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5000);
@@ -914,7 +914,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2300);
@@ -946,7 +946,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -954,7 +954,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 5700 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5700);
@@ -963,7 +963,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2800);
@@ -995,7 +995,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5200);
@@ -1003,7 +1003,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 6500 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6500);
@@ -1012,7 +1012,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3200);
@@ -1044,7 +1044,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6000);
@@ -1052,7 +1052,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 7500 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7500);
@@ -1061,7 +1061,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3700);
@@ -1094,7 +1094,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7000);
@@ -1102,7 +1102,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 8 take 8800 health, so 5 + 4 fills the 9 allocated.
                 for (int i = 5; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8800);
@@ -1111,7 +1111,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -1148,7 +1148,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7000);
@@ -1156,7 +1156,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 8800 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8800);
@@ -1165,7 +1165,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -1198,7 +1198,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8000);
@@ -1206,7 +1206,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 10000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10000);
@@ -1215,7 +1215,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4700);
@@ -1247,7 +1247,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1255,7 +1255,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 11500 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11500);
@@ -1264,7 +1264,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(5200);
@@ -1296,7 +1296,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10000);
@@ -1304,7 +1304,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 12000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(12000);
@@ -1313,7 +1313,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(6100);
@@ -1346,7 +1346,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1354,7 +1354,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 14000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(14000);
@@ -1363,7 +1363,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7000);
@@ -1374,7 +1374,7 @@ public partial class GameController : MonoBehaviour {
                 // 5 allocated. A different value here gives the last two ranged enemies their own
                 // health.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7000);
@@ -1406,7 +1406,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(12000);
@@ -1414,7 +1414,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 15000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1423,7 +1423,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(8000);
@@ -1433,7 +1433,7 @@ public partial class GameController : MonoBehaviour {
                 // Ranged indexes 3 and 4 repeat the 8000 health of the first three, so 3 + 2 fills
                 // the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(8000);
@@ -1465,7 +1465,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(13000);
@@ -1473,7 +1473,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 16000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(16000);
@@ -1482,7 +1482,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1491,7 +1491,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 9000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1523,7 +1523,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(14000);
@@ -1531,7 +1531,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 17000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1540,7 +1540,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9700);
@@ -1549,7 +1549,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 9700 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9700);
@@ -1581,7 +1581,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1589,7 +1589,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 18000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(18000);
@@ -1598,7 +1598,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10500);
@@ -1607,7 +1607,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 10500 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10500);
@@ -1640,7 +1640,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1648,7 +1648,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 19000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000);
@@ -1657,7 +1657,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1666,7 +1666,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 11000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1702,7 +1702,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1710,7 +1710,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 19000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000);
@@ -1719,7 +1719,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1728,7 +1728,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 11000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1761,7 +1761,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1769,7 +1769,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 20000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -1778,7 +1778,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(12000);
@@ -1788,7 +1788,7 @@ public partial class GameController : MonoBehaviour {
                 // This loop runs once, for index 2 only, and uses the same 12000. The 2 + 1 ranged
                 // enemies fill the 3 allocated.
                 for (int i = 2; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(12000);
@@ -1820,7 +1820,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000);
@@ -1828,7 +1828,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 22000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(22000);
@@ -1837,7 +1837,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(13000);
@@ -1847,7 +1847,7 @@ public partial class GameController : MonoBehaviour {
                 // This loop runs once, for index 2, with the same 13000, so 2 + 1 fills the 3
                 // allocated.
                 for (int i = 2; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(13000);
@@ -1880,7 +1880,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(21000);
@@ -1888,7 +1888,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 8 take 25000 health, so 6 + 3 fills the 9 allocated.
                 for (int i = 6; i < 9; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(25000);
@@ -1897,7 +1897,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1906,7 +1906,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 2 and 3 repeat the 15000 health, so 2 + 2 fills the 4 allocated.
                 for (int i = 2; i < 4; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1939,7 +1939,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -1947,7 +1947,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 27000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(27000);
@@ -1956,7 +1956,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1965,7 +1965,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 17000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1997,7 +1997,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(25000);
@@ -2005,7 +2005,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 30000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(30000);
@@ -2014,7 +2014,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(18000);
@@ -2023,7 +2023,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 18000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(18000);
@@ -2055,7 +2055,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(27000);
@@ -2063,7 +2063,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 32000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(32000);
@@ -2072,7 +2072,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -2081,7 +2081,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 20000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -2113,7 +2113,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(29000);
@@ -2121,7 +2121,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 35000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(35000);
@@ -2130,7 +2130,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(21000);
@@ -2139,7 +2139,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 21000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(21000);
@@ -2171,7 +2171,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(31000);
@@ -2179,7 +2179,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 37000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(37000);
@@ -2188,7 +2188,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(22000);
@@ -2197,7 +2197,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 22000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(22000);
@@ -2230,7 +2230,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000);
@@ -2238,7 +2238,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 40000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000);
@@ -2247,7 +2247,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2256,7 +2256,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 23000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2293,7 +2293,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 6; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000);
@@ -2301,7 +2301,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 6 to 9 take 40000 health, so 6 + 4 fills the 10 allocated.
                 for (int i = 6; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000);
@@ -2310,7 +2310,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2319,7 +2319,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 23000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2353,7 +2353,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000);
@@ -2361,7 +2361,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 40000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000);
@@ -2370,7 +2370,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2380,7 +2380,7 @@ public partial class GameController : MonoBehaviour {
                 // This loop runs once, for index 2, with the same 23000, so 2 + 1 fills the 3
                 // allocated.
                 for (int i = 2; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000);
@@ -2412,7 +2412,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(35000);
@@ -2420,7 +2420,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 44000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(44000);
@@ -2429,7 +2429,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 2; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(25000);
@@ -2439,7 +2439,7 @@ public partial class GameController : MonoBehaviour {
                 // This loop runs once, for index 2, with the same 25000, so 2 + 1 fills the 3
                 // allocated.
                 for (int i = 2; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(25000);
@@ -2472,7 +2472,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(37000);
@@ -2480,7 +2480,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 and 6 take 46000 health, so 5 + 2 fills the 7 allocated.
                 for (int i = 5; i < 7; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000);
@@ -2489,7 +2489,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000);
@@ -2498,7 +2498,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 27000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000);
@@ -2531,7 +2531,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000);
@@ -2539,7 +2539,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 form the middle melee group, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000);
@@ -2547,7 +2547,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 are the top melee group at 50000.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000);
@@ -2556,7 +2556,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(30000);
@@ -2566,7 +2566,7 @@ public partial class GameController : MonoBehaviour {
                 // Ranged indexes 3 and 4 get 27000, below the 30000 of the first three, and 3 + 2
                 // fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000);
@@ -2598,7 +2598,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(42000);
@@ -2606,7 +2606,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 48000 health, the middle of the three melee groups.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(48000);
@@ -2614,7 +2614,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 52000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(52000);
@@ -2623,7 +2623,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(31000);
@@ -2633,7 +2633,7 @@ public partial class GameController : MonoBehaviour {
                 // Ranged indexes 3 and 4 get 30000, against 31000 for the first three, and 3 + 2
                 // fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(30000);
@@ -2665,7 +2665,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(44000);
@@ -2673,7 +2673,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 50000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000);
@@ -2681,7 +2681,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 55000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000);
@@ -2690,7 +2690,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(33000);
@@ -2699,7 +2699,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 33000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(33000);
@@ -2731,7 +2731,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000);
@@ -2739,7 +2739,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 52000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(52000);
@@ -2747,7 +2747,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 57000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(57000);
@@ -2756,7 +2756,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(35000);
@@ -2765,7 +2765,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 35000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(35000);
@@ -2797,7 +2797,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(48000);
@@ -2805,7 +2805,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 54000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(54000);
@@ -2813,7 +2813,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 60000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000);
@@ -2822,7 +2822,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(37000);
@@ -2831,7 +2831,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 37000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(37000);
@@ -2864,7 +2864,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000);
@@ -2872,7 +2872,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 55000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000);
@@ -2880,7 +2880,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 60000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000);
@@ -2889,7 +2889,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);
@@ -2898,7 +2898,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 38000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);
@@ -2934,7 +2934,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000);
@@ -2942,7 +2942,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 55000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000);
@@ -2950,7 +2950,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 60000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000);
@@ -2959,7 +2959,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);
@@ -2968,7 +2968,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 38000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);
@@ -3005,7 +3005,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Dau ***/
                 for (int i = 0; i < 5; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000);
@@ -3013,7 +3013,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 5 to 7 take 55000 health, the middle melee group.
                 for (int i = 5; i < 8; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000);
@@ -3021,7 +3021,7 @@ public partial class GameController : MonoBehaviour {
                 }
                 // Indexes 8 and 9 take 60000 health, so 5 + 3 + 2 fills the 10 allocated.
                 for (int i = 8; i < 10; i++) {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[UnityEngine.Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000);
@@ -3030,7 +3030,7 @@ public partial class GameController : MonoBehaviour {
 
                 /*** Spawm Quai Ban ***/
                 for (int i = 0; i < 3; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);
@@ -3039,7 +3039,7 @@ public partial class GameController : MonoBehaviour {
 
                 // Ranged indexes 3 and 4 repeat the 38000 health, so 3 + 2 fills the 5 allocated.
                 for (int i = 3; i < 5; i++) {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[UnityEngine.Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000);

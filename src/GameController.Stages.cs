@@ -376,7 +376,7 @@ public partial class GameController : MonoBehaviour
         {
             case 1:
                 // All bosses spawn at x = 80, near the far end of the enemy spawn range.
-                boss_Object = Instantiate(bossGame_Peafabs[0], new Vector3(80, -2.6f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[0], new Vector3(80, -2.6f, 0), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 // Added to enemy_Live like regular enemies so the boss counts toward clearing the
@@ -386,28 +386,28 @@ public partial class GameController : MonoBehaviour
                 boss_Con.Add_Health_Boss(10000);
                 break;
             case 2:
-                boss_Object = Instantiate(bossGame_Peafabs[1], new Vector3(80, -2.6f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[1], new Vector3(80, -2.6f, 0), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 enemy_Live.Add(boss_Object);
                 boss_Con.Add_Health_Boss(40000);
                 break;
             case 3:
-                boss_Object = Instantiate(bossGame_Peafabs[2], new Vector3(80, -2.6f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[2], new Vector3(80, -2.6f, 0), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 enemy_Live.Add(boss_Object);
                 boss_Con.Add_Health_Boss(100000);
                 break;
             case 4:
-                boss_Object = Instantiate(bossGame_Peafabs[3], new Vector3(80, -2.6f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[3], new Vector3(80, -2.6f, 0), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 enemy_Live.Add(boss_Object);
                 boss_Con.Add_Health_Boss(170000);
                 break;
             case 5:
-                boss_Object = Instantiate(bossGame_Peafabs[4], new Vector3(80, -2.6f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[4], new Vector3(80, -2.6f, 0), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 enemy_Live.Add(boss_Object);

@@ -200,12 +200,12 @@ public partial class GameController : MonoBehaviour {
         // move them. The counts 10 and 5 are the ring sizes the spawn methods wrap at.
         gold_Coin_Object = new GameObject[10];
         for (int i = 0; i < gold_Coin_Object.Length; i++) {
-            gold_Coin_Object[i] = Instantiate(gold_Coin_Peafabs, Vector3.one * 100, Quaternion.identity) as GameObject;
+            gold_Coin_Object[i] = Instantiate(gold_Coin_Peafabs, Vector3.one * 100, Quaternion.identity);
         }
         
         gem_Object = new GameObject[5];
         for (int j = 0; j < gem_Object.Length; j++) {
-            gem_Object[j] = Instantiate(gem_Peafabs, Vector3.one * 100, Quaternion.identity) as GameObject;
+            gem_Object[j] = Instantiate(gem_Peafabs, Vector3.one * 100, Quaternion.identity);
         }
 
         monter_Killed = PlayerPrefs.GetInt("MONTER_KILLED");
@@ -235,19 +235,19 @@ public partial class GameController : MonoBehaviour {
         if (pet_1_Score > 0) {
             switch (pet_1_Score) {
                 case 1:
-                    pet_1_Object = Instantiate(pet_peafabs[0], new Vector3(2, -2.9f, 0), Quaternion.identity) as GameObject;
+                    pet_1_Object = Instantiate(pet_peafabs[0], new Vector3(2, -2.9f, 0), Quaternion.identity);
                     add_Pet_Image[0].sprite = pet_Sprite_Icon[0];
                     break;
                 case 2:
-                    pet_1_Object = Instantiate(pet_peafabs[1], new Vector3(2, -2.9f, 0), Quaternion.identity) as GameObject;
+                    pet_1_Object = Instantiate(pet_peafabs[1], new Vector3(2, -2.9f, 0), Quaternion.identity);
                     add_Pet_Image[0].sprite = pet_Sprite_Icon[1];
                     break;
                 case 3:
-                    pet_1_Object = Instantiate(pet_peafabs[2], new Vector3(2, -2.9f, 0), Quaternion.identity) as GameObject;
+                    pet_1_Object = Instantiate(pet_peafabs[2], new Vector3(2, -2.9f, 0), Quaternion.identity);
                     add_Pet_Image[0].sprite = pet_Sprite_Icon[2];
                     break;
                 case 4:
-                    pet_1_Object = Instantiate(pet_peafabs[3], new Vector3(2, -2.9f, 0), Quaternion.identity) as GameObject;
+                    pet_1_Object = Instantiate(pet_peafabs[3], new Vector3(2, -2.9f, 0), Quaternion.identity);
                     add_Pet_Image[0].sprite = pet_Sprite_Icon[3];
                     break;
                 default:
@@ -265,19 +265,19 @@ public partial class GameController : MonoBehaviour {
                 number_Team = 3;
                 switch (pet_2_Score) {
                     case 1:
-                        pet_2_Object = Instantiate(pet_peafabs[0], new Vector3(-2, -2.9f, 0), Quaternion.identity) as GameObject;
+                        pet_2_Object = Instantiate(pet_peafabs[0], new Vector3(-2, -2.9f, 0), Quaternion.identity);
                         add_Pet_Image[1].sprite = pet_Sprite_Icon[0];
                         break;
                     case 2:
-                        pet_2_Object = Instantiate(pet_peafabs[1], new Vector3(-2, -2.9f, 0), Quaternion.identity) as GameObject;
+                        pet_2_Object = Instantiate(pet_peafabs[1], new Vector3(-2, -2.9f, 0), Quaternion.identity);
                         add_Pet_Image[1].sprite = pet_Sprite_Icon[1];
                         break;
                     case 3:
-                        pet_2_Object = Instantiate(pet_peafabs[2], new Vector3(-2, -2.9f, 0), Quaternion.identity) as GameObject;
+                        pet_2_Object = Instantiate(pet_peafabs[2], new Vector3(-2, -2.9f, 0), Quaternion.identity);
                         add_Pet_Image[1].sprite = pet_Sprite_Icon[2];
                         break;
                     case 4:
-                        pet_2_Object = Instantiate(pet_peafabs[3], new Vector3(-2, -2.9f, 0), Quaternion.identity) as GameObject;
+                        pet_2_Object = Instantiate(pet_peafabs[3], new Vector3(-2, -2.9f, 0), Quaternion.identity);
                         add_Pet_Image[1].sprite = pet_Sprite_Icon[3];
                         break;
                     default:

@@ -90,7 +90,7 @@ public class Gun_Enemy_Controller : MonoBehaviour {
         {
             // Pooled objects wait at (100, 100), outside the play area, until used; a dead enemy
             // is parked at the same spot.
-            arrow_Enemy_Object[i] = Instantiate(arrow_Enemy_Peafabs, new Vector3(100f, 100f, 0f), Quaternion.identity) as GameObject;
+            arrow_Enemy_Object[i] = Instantiate(arrow_Enemy_Peafabs, new Vector3(100f, 100f, 0f), Quaternion.identity);
             bullet_Enemy_Con[i] = arrow_Enemy_Object[i].GetComponent<Suriken_Controller>();
         }
 
@@ -109,7 +109,7 @@ public class Gun_Enemy_Controller : MonoBehaviour {
         hp_Ui_Perfabs = Resources.Load("Ui_Hp") as GameObject;
         for (int i = 0; i < hp_Ui_Object.Length; i++)
         {
-            hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs, new Vector3(100f, 100f, 0f), Quaternion.identity) as GameObject;
+            hp_Ui_Object[i] = Instantiate(hp_Ui_Perfabs, new Vector3(100f, 100f, 0f), Quaternion.identity);
             hp_Ui_Controll[i] = hp_Ui_Object[i].GetComponent<Ui_Hp_Controller>();
         }
     }

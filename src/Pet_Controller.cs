@@ -188,22 +188,22 @@ public class Pet_Controller : MonoBehaviour
                     // Add_Butllet methods. Layout: 0-3 are pet 1 normal shots, 4 and 5 its skills,
                     // 6 pet 2, 7 pet 3, and 8-9 pet 4, which alternate. pet_Butllet_preafabs needs
                     // an entry at each index used.
-                    pet_Butllet[0] = Instantiate(pet_Butllet_preafabs[0], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle attack igun
+                    pet_Butllet[0] = Instantiate(pet_Butllet_preafabs[0], new Vector3(100, 100, 0), Quaternion.identity); //buttle attack igun
                     pet_Butllet_Controll[0] = pet_Butllet[0].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[1] = Instantiate(pet_Butllet_preafabs[1], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle attack igun
+                    pet_Butllet[1] = Instantiate(pet_Butllet_preafabs[1], new Vector3(100, 100, 0), Quaternion.identity); //buttle attack igun
                     pet_Butllet_Controll[1] = pet_Butllet[1].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[2] = Instantiate(pet_Butllet_preafabs[2], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle attack igun
+                    pet_Butllet[2] = Instantiate(pet_Butllet_preafabs[2], new Vector3(100, 100, 0), Quaternion.identity); //buttle attack igun
                     pet_Butllet_Controll[2] = pet_Butllet[2].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[3] = Instantiate(pet_Butllet_preafabs[3], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle attack igun
+                    pet_Butllet[3] = Instantiate(pet_Butllet_preafabs[3], new Vector3(100, 100, 0), Quaternion.identity); //buttle attack igun
                     pet_Butllet_Controll[3] = pet_Butllet[3].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[4] = Instantiate(pet_Butllet_preafabs[4], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill_2 igun
+                    pet_Butllet[4] = Instantiate(pet_Butllet_preafabs[4], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill_2 igun
                     pet_Butllet_Controll[4] = pet_Butllet[4].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[5] = Instantiate(pet_Butllet_preafabs[5], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill iguu
+                    pet_Butllet[5] = Instantiate(pet_Butllet_preafabs[5], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill iguu
                     pet_Butllet_Controll[5] = pet_Butllet[5].GetComponent<Pet_Bullet>();
 
 
@@ -221,7 +221,7 @@ public class Pet_Controller : MonoBehaviour
             case 2:
                 if (score_Pet == 2) //pet 2
                 {
-                    pet_Butllet[6] = Instantiate(pet_Butllet_preafabs[6], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill_1
+                    pet_Butllet[6] = Instantiate(pet_Butllet_preafabs[6], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill_1
                     pet_Butllet_Controll[6] = pet_Butllet[6].GetComponent<Pet_Bullet>();
 
 
@@ -232,7 +232,7 @@ public class Pet_Controller : MonoBehaviour
             case 3:
                 if (score_Pet == 3) //pet 3
                 {
-                    pet_Butllet[7] = Instantiate(pet_Butllet_preafabs[7], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill_1
+                    pet_Butllet[7] = Instantiate(pet_Butllet_preafabs[7], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill_1
                     pet_Butllet_Controll[7] = pet_Butllet[7].GetComponent<Pet_Bullet>();
 
 
@@ -243,10 +243,10 @@ public class Pet_Controller : MonoBehaviour
             case 4:
                 if (score_Pet == 4) //pet 4
                 {
-                    pet_Butllet[8] = Instantiate(pet_Butllet_preafabs[8], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill_1
+                    pet_Butllet[8] = Instantiate(pet_Butllet_preafabs[8], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill_1
                     pet_Butllet_Controll[8] = pet_Butllet[8].GetComponent<Pet_Bullet>();
 
-                    pet_Butllet[9] = Instantiate(pet_Butllet_preafabs[9], new Vector3(100, 100, 0), Quaternion.identity) as GameObject; //buttle skill_1
+                    pet_Butllet[9] = Instantiate(pet_Butllet_preafabs[9], new Vector3(100, 100, 0), Quaternion.identity); //buttle skill_1
                     pet_Butllet_Controll[9] = pet_Butllet[9].GetComponent<Pet_Bullet>();
 
                     pet_Butllet[8].tag = "Pet " + score_Dame + "_Skill_1";

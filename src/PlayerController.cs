@@ -94,7 +94,7 @@ public class PlayerController : MonoBehaviour
         // (100,100,100) until Add_Suriken moves and activates it. A second throw relocates the
         // same object.
         bullets_Peafabs = Resources.Load("Boom") as GameObject;
-        bullets = Instantiate(bullets_Peafabs, Vector3.one * 100f, Quaternion.identity) as GameObject;
+        bullets = Instantiate(bullets_Peafabs, Vector3.one * 100f, Quaternion.identity);
         bullet_Con = bullets.GetComponent<Suriken_Controller>();
     }
 

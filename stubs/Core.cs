@@ -19,8 +19,8 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => Host.Destroy(obj);
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-            => Host.Instantiate((GameObject)original, position);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+            => (T)(Object)Host.Instantiate(original as GameObject, position);
 
         // A destroyed object compares equal to null, as in Unity.
         public static bool operator ==(Object a, Object b)
