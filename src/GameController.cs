@@ -582,8 +582,7 @@ public partial class GameController : MonoBehaviour {
             // to the new spot while it may still be lying uncollected.
             gem_Object[score_Spawn_Gem].transform.position = pos_Spawn_Gem;
             score_Spawn_Gem++;
-            // The wrap value 5 must equal the length of gem_Object made in Awake.
-            if (score_Spawn_Gem >= 5) {
+            if (score_Spawn_Gem >= gem_Object.Length) {
                 score_Spawn_Gem = 0;
             }
         }
@@ -630,11 +629,11 @@ public partial class GameController : MonoBehaviour {
         // A coin drops on a roll of 2, giving 1 in 8 at passive_Skill_5 level 0 and 1 in 3 from
         // level 9 up. Each upper bound must stay above 2 or coins can never drop.
         if (random_Spawn_Coin == 2) {
-            // The ten coins form a ring pool, and the index wraps at 10 to match the array size
-            // made in Awake. If that size changes, this limit has to change with it.
+            // The ten coins form a ring pool, and the index wraps at the length of the array made
+            // in Awake.
             gold_Coin_Object[score_Spawn_Coin].transform.position = pos_Spawn_Coin;
             score_Spawn_Coin++;
-            if (score_Spawn_Coin >= 10) {
+            if (score_Spawn_Coin >= gold_Coin_Object.Length) {
                 score_Spawn_Coin = 0;
             }
         }
