@@ -232,9 +232,9 @@ public class Next_Back_Level_Canvas : MonoBehaviour
     /// </summary>
     IEnumerator LevelLoad()
     {
-        AsyncOperation ascync = SceneManager.LoadSceneAsync("Play");
+        AsyncOperation asyncLoad = SceneManager.LoadSceneAsync("Play");
 
-        while (!ascync.isDone)
+        while (!asyncLoad.isDone)
         {
             yield return null;
         }

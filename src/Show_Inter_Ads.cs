@@ -16,10 +16,10 @@ public class Show_Inter_Ads : MonoBehaviour
 
     private void RequestInterstitial()
     {
-        string adUnitld = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
+        string adUnitId = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
 
         // Each call builds a new InterstitialAd and subscribes its handlers.
-        interstitial = new InterstitialAd(adUnitld);
+        interstitial = new InterstitialAd(adUnitId);
 
         // Called when an ad request has successfully loaded.
         interstitial.OnAdLoaded += HandleInterstitialLoaded;
