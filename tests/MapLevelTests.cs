@@ -6,7 +6,7 @@ using Xunit;
 public class MapLevelTests
 {
     [Fact]
-    public void Job13_islands_open_by_levels_and_entering_one_loads_the_level_select()
+    public void Islands_open_by_levels_and_entering_one_loads_the_level_select()
     {
         var game = new Game();
         game.Run("click UI Load_Map", "wait 0.05");
@@ -27,7 +27,7 @@ public class MapLevelTests
     }
 
     [Fact]
-    public void Job14_levels_above_LEVELS_are_locked_and_a_pick_opens_the_pre_level_screen()
+    public void Levels_above_LEVELS_are_locked_and_a_pick_opens_the_pre_level_screen()
     {
         var game = new Game();
         game.Run("click UI Load_Level_Game", "wait 0.05");
@@ -48,7 +48,7 @@ public class MapLevelTests
     }
 
     [Fact]
-    public void Job15_the_pre_level_screen_shows_the_team_and_loads_Play_2_s_after_the_press()
+    public void The_pre_level_screen_shows_the_team_and_loads_Play_2_s_after_the_press()
     {
         var game = new Game();
         game.Reload(2, ("SLOT_1_Pet_CHOSE", 3));

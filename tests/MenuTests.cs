@@ -10,7 +10,7 @@ using Xunit;
 public class MenuTests
 {
     [Fact]
-    public void Job1_a_first_launch_writes_the_defaults_and_a_second_start_keeps_the_players_changes()
+    public void A_first_launch_writes_the_defaults_and_a_second_start_keeps_the_players_changes()
     {
         string save = Game.TempSave();
         try
@@ -30,7 +30,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job2_the_shop_shows_the_totals_and_opens_one_panel_at_a_time()
+    public void The_shop_shows_the_totals_and_opens_one_panel_at_a_time()
     {
         var game = new Game();
         game.Reload(0, ("TOTAL_GEM", 75));
@@ -48,7 +48,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job3_gear_spends_gold_for_a_level_and_too_little_gold_leaves_the_button_disabled()
+    public void Gear_spends_gold_for_a_level_and_too_little_gold_leaves_the_button_disabled()
     {
         var game = new Game();
         game.Run("click Shop Opent_Update_Armor");
@@ -68,7 +68,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job4_a_chosen_skill_is_shown_and_its_upgrade_spends_gems()
+    public void A_chosen_skill_is_shown_and_its_upgrade_spends_gems()
     {
         var game = new Game();
         game.Run("click Shop Opent_Skill", "click Shop Passive_Skill_1_Button_Selected");
@@ -86,7 +86,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job5_a_pet_is_unlocked_with_gems_and_put_into_the_team_slots()
+    public void A_pet_is_unlocked_with_gems_and_put_into_the_team_slots()
     {
         var game = new Game();
         game.Run("click Shop Opent_Team", "click Shop Pet_1_Chose");
@@ -110,7 +110,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job6_a_reached_quest_pays_and_moves_to_its_next_goal()
+    public void A_reached_quest_pays_and_moves_to_its_next_goal()
     {
         var game = new Game();
         game.Run("click Shop Opent_Quest");
@@ -126,7 +126,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job7_gems_trade_for_gold_and_a_trade_is_refused_when_gems_are_short()
+    public void Gems_trade_for_gold_and_a_trade_is_refused_when_gems_are_short()
     {
         var game = new Game();
         game.Reload(0, ("TOTAL_GEM", 1100));
@@ -139,7 +139,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job8_chests_open_by_dollars_bought()
+    public void Chests_open_by_dollars_bought()
     {
         var game = new Game();
         game.Reload(0, ("TOTAL_DOLLA", 12));
@@ -157,7 +157,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job9_a_gem_pack_credits_nothing_unpaid_and_its_gems_and_dollars_once_paid()
+    public void A_gem_pack_credits_nothing_unpaid_and_its_gems_and_dollars_once_paid()
     {
         var game = new Game();
         game.Run("wait 0.1", "click Purchaser Buy_Gem_Pack 1", "click Shop Buy_50_Dollar");
@@ -175,7 +175,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job10_a_finished_video_gives_10_gems_and_a_skipped_or_failed_one_nothing()
+    public void A_finished_video_gives_10_gems_and_a_skipped_or_failed_one_nothing()
     {
         var game = new Game();
         game.Run("click Free_Gem ShowAd");
@@ -194,7 +194,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job11_music_switches_snapshot_and_icon_and_the_choice_is_kept()
+    public void Music_switches_snapshot_and_icon_and_the_choice_is_kept()
     {
         var game = new Game();
         game.Run("wait 0.05");
@@ -211,7 +211,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void Job12_the_navigation_buttons_load_their_scenes()
+    public void The_navigation_buttons_load_their_scenes()
     {
         var game = new Game();
         game.Run("click UI Load_Map", "wait 0.05");

@@ -6,7 +6,7 @@ using Xunit;
 public class PlayTests
 {
     [Fact]
-    public void Job16_the_level_is_built_from_the_picked_level_and_the_team()
+    public void The_level_is_built_from_the_picked_level_and_the_team()
     {
         var game = new Game();
         GameController play = game.Play(1, ("SLOT_1_Pet_CHOSE", 1), ("SLOT_2_Pet_CHOSE", 2), ("Pet_1_UPDATE", 1), ("Pet_2_UPDATE", 1));
@@ -26,7 +26,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job17_the_player_moves_jumps_attacks_in_combos_and_uses_skills_with_cooldowns()
+    public void The_player_moves_jumps_attacks_in_combos_and_uses_skills_with_cooldowns()
     {
         var game = new Game();
         game.Play(1);
@@ -62,7 +62,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job18_enemies_chase_and_attack_and_a_hit_hurts_or_kills_with_drops_and_experience()
+    public void Enemies_chase_and_attack_and_a_hit_hurts_or_kills_with_drops_and_experience()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -97,7 +97,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job19_the_waves_release_after_10_s_melee_every_2_s_and_ranged_every_5_s_up_to_the_quota()
+    public void The_waves_release_after_10_s_melee_every_2_s_and_ranged_every_5_s_up_to_the_quota()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -117,7 +117,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job20_a_dropped_coin_and_gem_add_to_the_run_and_a_win_saves_them_with_the_bonus()
+    public void A_dropped_coin_and_gem_add_to_the_run_and_a_win_saves_them_with_the_bonus()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -143,7 +143,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job21_enemy_hits_on_the_body_lower_health_and_at_0_the_run_is_lost_3_s_later()
+    public void Enemy_hits_on_the_body_lower_health_and_at_0_the_run_is_lost_3_s_later()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -168,7 +168,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job22_the_stages_kills_open_the_gate_the_next_stage_panel_and_on_the_last_stage_the_win()
+    public void The_stages_kills_open_the_gate_the_next_stage_panel_and_on_the_last_stage_the_win()
     {
         var game = new Game();
         GameController play = game.Play(6);
@@ -200,7 +200,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job23_level_10_adds_a_boss_whose_body_takes_hits_whose_bullets_hurt_and_whose_death_wins()
+    public void Level_10_adds_a_boss_whose_body_takes_hits_whose_bullets_hurt_and_whose_death_wins()
     {
         var game = new Game();
         GameController play = game.Play(10);
@@ -229,7 +229,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job24_pets_follow_attack_shoot_take_hits_die_and_save_their_experience()
+    public void Pets_follow_attack_shoot_take_hits_die_and_save_their_experience()
     {
         var game = new Game();
         GameController play = game.Play(20, ("SLOT_1_Pet_CHOSE", 1), ("Pet_1_UPDATE", 1), ("PLAYER_LEVELS", 3));
@@ -273,7 +273,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job25_pause_freezes_the_fight_and_resume_restarts_it_but_a_decided_game_is_not_paused()
+    public void Pause_freezes_the_fight_and_resume_restarts_it_but_a_decided_game_is_not_paused()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -295,7 +295,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job26_the_interstitial_loads_at_start_shows_after_every_loss_and_half_the_wins()
+    public void The_interstitial_loads_at_start_shows_after_every_loss_and_half_the_wins()
     {
         var game = new Game();
         GameController play = game.Play(1);
@@ -319,7 +319,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job27_the_camera_follows_the_player_inside_the_levels_bounds()
+    public void The_camera_follows_the_player_inside_the_levels_bounds()
     {
         var game = new Game();
         game.Play(1);
@@ -335,7 +335,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void Job28_kills_raise_the_players_experience_and_level_and_save_them()
+    public void Kills_raise_the_players_experience_and_level_and_save_them()
     {
         var game = new Game();
         GameController play = game.Play(5);
